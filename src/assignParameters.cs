@@ -36,29 +36,34 @@ namespace Quantitative_Geomorphology
             // formulaTag holds the names of the parameters, separated by the Persian comma '،'.
             parameterNames = formulaRow["formulaTag"].ToString().Split('،');
             parameterTextBoxes = new TextBox[parameterNames.Length];
+            // The rows are laid out from the designer's controls, which the form has already
+            // scaled: the text boxes under the left half of the name, their labels on the right.
+            int rowHeight = calculateButton.Height;
+            int halfWidth = formulaNameLabel.Width / 2;
             for (int i = 0; i < parameterNames.Length; i++)
             {
                 parameterNames[i] = parameterNames[i].Trim();
+                int rowTop = formulaNameLabel.Bottom + rowHeight / 2 + i * rowHeight;
 
                 Label parameterLabel = new Label();
                 parameterLabel.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
-                parameterLabel.Location = new System.Drawing.Point(180, 60 + i * 35);
-                parameterLabel.Size = new System.Drawing.Size(208, 24);
+                parameterLabel.Location = new System.Drawing.Point(formulaNameLabel.Left + halfWidth, rowTop);
+                parameterLabel.Size = new System.Drawing.Size(halfWidth, rowHeight - 8);
                 parameterLabel.Text = parameterNames[i];
                 parameterLabel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 
                 parameterTextBoxes[i] = new TextBox();
-                parameterTextBoxes[i].Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
-                parameterTextBoxes[i].Location = new System.Drawing.Point(12, 60 + i * 35);
-                parameterTextBoxes[i].Size = new System.Drawing.Size(160, 24);
+                parameterTextBoxes[i].Font = parameterLabel.Font;
+                parameterTextBoxes[i].Location = new System.Drawing.Point(formulaNameLabel.Left, rowTop);
+                parameterTextBoxes[i].Width = halfWidth - 8;
                 parameterTextBoxes[i].TabIndex = i;
 
                 this.Controls.Add(parameterLabel);
                 this.Controls.Add(parameterTextBoxes[i]);
             }
-            calculateButton.Top = 70 + parameterNames.Length * 35;
+            calculateButton.Top = formulaNameLabel.Bottom + (parameterNames.Length + 1) * rowHeight;
             calculateButton.TabIndex = parameterNames.Length;
-            this.ClientSize = new System.Drawing.Size(400, calculateButton.Bottom + 12);
+            this.ClientSize = new System.Drawing.Size(formulaNameLabel.Right + formulaNameLabel.Left, calculateButton.Bottom + formulaNameLabel.Top);
         }
 
         private void calculateButton_Click(object sender, EventArgs e)

@@ -218,8 +218,10 @@ namespace Quantitative_Geomorphology
 
         private void formulaListBox_MouseDoubleClick(object sender, MouseEventArgs e)
         {
+            // Mono's ListBox raises SelectedIndexChanged once the double-click's last click is
+            // handled, which clears the result, so the dialog opens after that.
             if (formulaListBox.SelectedIndex >= 0)
-                ShowAssignParametersForm();
+                BeginInvoke((MethodInvoker)ShowAssignParametersForm);
         }
 
         /// <summary>

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Globalization;
 using System.Linq;
 using System.Reflection;
@@ -157,6 +158,18 @@ public class homeFormTests : IDisposable
 
         Control<Button>("copyToClipboardButton").PerformClick();
         Assert.Equal("0.31416", Clipboard.GetText());
+
+        // A double-click as the mouse gives it, after which the list box raises its events again.
+        ListBox formulaListBox = Control<ListBox>("formulaListBox");
+        Rectangle item = formulaListBox.GetItemRectangle(formulaListBox.SelectedIndex);
+        MouseEventArgs doubleClick = new MouseEventArgs(MouseButtons.Left, 2, item.X + 5, item.Y + 5, 0);
+        WhileModal(() =>
+        {
+            typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(formulaListBox, new object[] { doubleClick });
+            typeof(Control).GetMethod("OnMouseUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(formulaListBox, new object[] { doubleClick });
+            Application.DoEvents();
+        }, dialog => Fill(dialog, "20", "20"));
+        Assert.Equal("0.62832", Control<Label>("resultLabel").Text);
     }
 
     [Fact]
