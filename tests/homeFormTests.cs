@@ -165,8 +165,8 @@ public class homeFormTests : IDisposable
         MouseEventArgs doubleClick = new MouseEventArgs(MouseButtons.Left, 2, item.X + 5, item.Y + 5, 0);
         WhileModal(() =>
         {
-            typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(formulaListBox, new object[] { doubleClick });
-            typeof(Control).GetMethod("OnMouseUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(formulaListBox, new object[] { doubleClick });
+            foreach (string mouseEvent in new[] { "OnMouseDown", "OnMouseUp" })
+                typeof(Control).GetMethod(mouseEvent, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(formulaListBox, new object[] { doubleClick });
             Application.DoEvents();
         }, dialog => Fill(dialog, "20", "20"));
         Assert.Equal("0.62832", Control<Label>("resultLabel").Text);
