@@ -186,6 +186,7 @@ namespace Quantitative_Geomorphology
             Program.selectedFormula = formulaListBox.SelectedItem.ToString();
             assignParameters assignParametersForm = new assignParameters();
             assignParametersForm.ShowDialog();
+            assignParametersForm.Dispose();
         }
 
         private void formulaListBox_SelectedIndexChanged(object sender, EventArgs e)
@@ -235,6 +236,7 @@ namespace Quantitative_Geomorphology
             Program.selectedFormula = formulaListBox.SelectedItem.ToString();
             assignParameters assignParametersForm = new assignParameters();
             assignParametersForm.ShowDialog();
+            assignParametersForm.Dispose();
 
             if (Program.calculateButtonClicked == true)
             {

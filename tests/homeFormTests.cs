@@ -80,8 +80,8 @@ public class homeFormTests : IDisposable
         timer.Start();
         open();
         timer.Stop();
-        // Disposed here, since homeForm leaves them to the finalizer, which under Mono reaches
-        // their disposed owner.
+        // Disposed here, since homeForm leaves some (the about box) to the finalizer, which under
+        // Mono reaches their disposed owner.
         dialogs.ForEach(dialog => dialog.Dispose());
         if (failure != null)
             ExceptionDispatchInfo.Capture(failure).Throw();
