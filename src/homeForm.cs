@@ -214,7 +214,7 @@ namespace Quantitative_Geomorphology
 
         private void copyToClipboardButton_Click(object sender, EventArgs e)
         {
-            Clipboard.SetText(resultLabel.Text.ToString());
+            Clipboard.SetText(resultLabel.Text);
         }
 
         private void formulaListBox_MouseDoubleClick(object sender, MouseEventArgs e)
