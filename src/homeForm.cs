@@ -15,7 +15,7 @@ namespace Quantitative_Geomorphology
 
         private PictureBox rightGreyBar;
         private PictureBox middleGreyBar;
-        private PictureBox lerftTopGreyBar;
+        private PictureBox leftTopGreyBar;
         private TextBox searchTextBox;
         private RichTextBox searchDescriptionText;
         private ListBox categoryListBox;
@@ -336,7 +336,7 @@ namespace Quantitative_Geomorphology
             this.startUpFadeScreen = new System.Windows.Forms.PictureBox();
             this.helpPictureBox = new System.Windows.Forms.PictureBox();
             this.aboutPictureBox = new System.Windows.Forms.PictureBox();
-            this.lerftTopGreyBar = new System.Windows.Forms.PictureBox();
+            this.leftTopGreyBar = new System.Windows.Forms.PictureBox();
             this.middleGreyBar = new System.Windows.Forms.PictureBox();
             this.rightGreyBar = new System.Windows.Forms.PictureBox();
             this.moassesePictureBox = new System.Windows.Forms.PictureBox();
@@ -346,7 +346,7 @@ namespace Quantitative_Geomorphology
             ((System.ComponentModel.ISupportInitialize)(this.startUpFadeScreen)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.helpPictureBox)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.aboutPictureBox)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.lerftTopGreyBar)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.leftTopGreyBar)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.middleGreyBar)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.rightGreyBar)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.moassesePictureBox)).BeginInit();
@@ -564,15 +564,15 @@ namespace Quantitative_Geomorphology
             this.aboutPictureBox.TabStop = false;
             this.aboutPictureBox.Click += new System.EventHandler(this.aboutPictureBox_Click);
             // 
-            // lerftTopGreyBar
+            // leftTopGreyBar
             // 
-            this.lerftTopGreyBar.Image = global::Quantitative_Geomorphology.Properties.Resources.greyBackGround;
-            this.lerftTopGreyBar.Location = new System.Drawing.Point(23, 32);
-            this.lerftTopGreyBar.Name = "lerftTopGreyBar";
-            this.lerftTopGreyBar.Size = new System.Drawing.Size(243, 89);
-            this.lerftTopGreyBar.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
-            this.lerftTopGreyBar.TabIndex = 2;
-            this.lerftTopGreyBar.TabStop = false;
+            this.leftTopGreyBar.Image = global::Quantitative_Geomorphology.Properties.Resources.greyBackGround;
+            this.leftTopGreyBar.Location = new System.Drawing.Point(23, 32);
+            this.leftTopGreyBar.Name = "leftTopGreyBar";
+            this.leftTopGreyBar.Size = new System.Drawing.Size(243, 89);
+            this.leftTopGreyBar.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.leftTopGreyBar.TabIndex = 2;
+            this.leftTopGreyBar.TabStop = false;
             // 
             // middleGreyBar
             // 
@@ -631,7 +631,7 @@ namespace Quantitative_Geomorphology
             this.Controls.Add(this.categoryListBox);
             this.Controls.Add(this.searchDescriptionText);
             this.Controls.Add(this.searchTextBox);
-            this.Controls.Add(this.lerftTopGreyBar);
+            this.Controls.Add(this.leftTopGreyBar);
             this.Controls.Add(this.middleGreyBar);
             this.Controls.Add(this.rightGreyBar);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
@@ -647,7 +647,7 @@ namespace Quantitative_Geomorphology
             ((System.ComponentModel.ISupportInitialize)(this.startUpFadeScreen)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.helpPictureBox)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.aboutPictureBox)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.lerftTopGreyBar)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.leftTopGreyBar)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.middleGreyBar)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.rightGreyBar)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.moassesePictureBox)).EndInit();
